@@ -8,11 +8,32 @@ namespace CRM.Entity.Tests
 {
     public class SerializationRuleTests
     {
-        private const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
         private static readonly Type[] Records = typeof(Quotation).Assembly.GetTypes()
             .Where(t => t.IsClass && !t.IsDefined(typeof(CompilerGeneratedAttribute)))
             .ToArray();
+
+        /// <summary>The records that the files leave without [Serializable], as they stand today.</summary>
+        private static readonly Type[] Unmarked =
+        {
+            typeof(AMC_Details), typeof(AllotedSMToDC), typeof(BOMPackageDetails), typeof(BOMProcess),
+            typeof(BOMProcessMaterial), typeof(BOMProcessScrap), typeof(BestRateSelectionMaster),
+            typeof(BestRate_VendorProductAlloted), typeof(BillOfMaterialProductDrec),
+            typeof(CMS.Entity.AMCProduct), typeof(CMS.Entity.AMCQuotation),
+            typeof(CMS.Entity.TaskallocationDetails), typeof(CreateWarranty), typeof(DCReturnSearch),
+            typeof(Deduction_Details), typeof(Ent_Inspection_Account_Drec), typeof(Ent_Inspection_Drec),
+            typeof(Ent_Inspection_Faulty), typeof(Ent_Inspection_Faulty_Account_Drec),
+            typeof(Ent_Sales_Allocation_drec), typeof(Ent_mnf_RawMaterial_entry), typeof(Final_Formula),
+            typeof(GetBOM), typeof(Incentive_Details), typeof(ItemParameterDetails),
+            typeof(PurchaseOrderAccount), typeof(PurchaseOrderAccountNew), typeof(PurchaseOrderDrec),
+            typeof(PurchaseOrderExpenses_Tax), typeof(PurchaseOrderPackagingMaterial),
+            typeof(PurchaseOrderRawMaterial), typeof(PurchaseOrderScrap), typeof(PurchaseOrderTax),
+            typeof(RawMaterialReceiptNote_DeptDrec), typeof(RawMaterialReceiptNote_DeptMain),
+            typeof(RawMaterialReceiptNote_DeptPending), typeof(RejectReworkInhouseProduction_AccDrec_Entity),
+            typeof(RejectReworkInhouseProduction_CrDrNote_Entity),
+            typeof(RejectReworkInhouseProduction_Drec_Entity),
+            typeof(RejectReworkInhouseProduction_pakage_Entity), typeof(Used_ScrapDetails_Drec),
+            typeof(Used_ScrapDetails_Main), typeof(Weekend_Entry), typeof(group_Details),
+        };
 
         private static object DistinctValue(Type type, int n)
         {
@@ -43,10 +64,8 @@ namespace CRM.Entity.Tests
         [Fact]
         public void EveryUnmarkedRecordIsRefusedByTheCopy()
         {
-            var unmarked = Records.Where(t => !t.IsSerializable).ToList();
-
-            Assert.NotEmpty(unmarked);
-            foreach (var type in unmarked)
+            Assert.Equal(Unmarked.Select(t => t.FullName).OrderBy(n => n), Records.Where(t => !t.IsSerializable).Select(t => t.FullName).OrderBy(n => n));
+            foreach (var type in Unmarked)
                 Assert.Throws<SerializationException>(() => SessionCopy.Of(Activator.CreateInstance(type, nonPublic: true)));
         }
 
