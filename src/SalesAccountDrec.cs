@@ -2,34 +2,22 @@ using System;
 
 namespace CRM.Entity
 {
-    /// <summary>
-    /// Every field and property is static, so there is a single shared set of values for the whole
-    /// application domain, not one per instance.
-    /// </summary>
     [Serializable()]
     public class SalesAccountDrec
     {
         #region Set 1
 
-        /// <summary>
-        /// Because these are static, concurrent requests or users overwrite each other's values,
-        /// and creating new SalesAccountDrec objects never resets them.
-        /// </summary>
-        private static int _AInvoice_Entry_Total_ID;
-        private static string _AAddition_Name;
+        private int _AInvoice_Entry_Total_ID;
+        private string _AAddition_Name;
 
 
-        private static string _AAcountType;
-        /// <summary>
-        /// Static fields are not serialized with an instance, so the Serializable attribute carries
-        /// none of these values.
-        /// </summary>
-        private static double _Amount;
-        private static double _APercents;
-        private static double _AFinal_Amount;
-        private static int _ALedgerId;
-        private static int _AAccountType;
-        private static int _AInvoice_ID;
+        private string _AAcountType;
+        private double _Amount;
+        private double _APercents;
+        private double _AFinal_Amount;
+        private int _ALedgerId;
+        private int _AAccountType;
+        private int _AInvoice_ID;
 
 
         #endregion
@@ -38,59 +26,59 @@ namespace CRM.Entity
 
         #region Property 1
 
-        public static int AInvoice_Entry_Total_ID
+        public int AInvoice_Entry_Total_ID
         {
-            get { return SalesAccountDrec._AInvoice_Entry_Total_ID; }
-            set { SalesAccountDrec._AInvoice_Entry_Total_ID = value; }
+            get { return this._AInvoice_Entry_Total_ID; }
+            set { this._AInvoice_Entry_Total_ID = value; }
         }
 
-        public static string AAddition_Name
+        public string AAddition_Name
         {
-            get { return SalesAccountDrec._AAddition_Name; }
-            set { SalesAccountDrec._AAddition_Name = value; }
+            get { return this._AAddition_Name; }
+            set { this._AAddition_Name = value; }
         }
 
-        public static string AAcountType
+        public string AAcountType
         {
-            get { return SalesAccountDrec._AAcountType; }
-            set { SalesAccountDrec._AAcountType = value; }
+            get { return this._AAcountType; }
+            set { this._AAcountType = value; }
         }
 
-        public static double Amount
+        public double Amount
         {
-            get { return SalesAccountDrec._Amount; }
-            set { SalesAccountDrec._Amount = value; }
+            get { return this._Amount; }
+            set { this._Amount = value; }
         }
 
-        public static double APercents
+        public double APercents
         {
-            get { return SalesAccountDrec._APercents; }
-            set { SalesAccountDrec._APercents = value; }
+            get { return this._APercents; }
+            set { this._APercents = value; }
         }
 
-        public static double AFinal_Amount
+        public double AFinal_Amount
         {
-            get { return SalesAccountDrec._AFinal_Amount; }
-            set { SalesAccountDrec._AFinal_Amount = value; }
+            get { return this._AFinal_Amount; }
+            set { this._AFinal_Amount = value; }
         }
 
-        public static int ALedgerId
+        public int ALedgerId
         {
-            get { return SalesAccountDrec._ALedgerId; }
-            set { SalesAccountDrec._ALedgerId = value; }
+            get { return this._ALedgerId; }
+            set { this._ALedgerId = value; }
         }
 
-        public static int AAccountType
+        public int AAccountType
         {
-            get { return SalesAccountDrec._AAccountType; }
-            set { SalesAccountDrec._AAccountType = value; }
+            get { return this._AAccountType; }
+            set { this._AAccountType = value; }
         }
 
 
-        public static int AInvoice_ID
+        public int AInvoice_ID
         {
-            get { return SalesAccountDrec._AInvoice_ID; }
-            set { SalesAccountDrec._AInvoice_ID = value; }
+            get { return this._AInvoice_ID; }
+            set { this._AInvoice_ID = value; }
         }
 
 

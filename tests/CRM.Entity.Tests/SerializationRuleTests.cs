@@ -70,19 +70,14 @@ namespace CRM.Entity.Tests
         }
 
         [Fact]
-        public void SalesAccountDrecValuesAreSharedAndNotCarriedByACopy()
+        public void SalesAccountDrecRowsEachKeepTheirOwnValuesThroughTheCopy()
         {
-            SalesAccountDrec.AInvoice_ID = 41;
-            SalesAccountDrec.AAddition_Name = "Freight";
-            SalesAccountDrec.AFinal_Amount = 118.5;
-            var kept = System.Text.Encoding.UTF8.GetString(SessionCopy.Keep(new SalesAccountDrec()));
+            var freight = new SalesAccountDrec { AInvoice_ID = 41, AAddition_Name = "Freight", AFinal_Amount = 118.5, ALedgerId = 7 };
+            var rows = SessionCopy.Of(new[] { freight, new SalesAccountDrec { AInvoice_ID = 42, AAddition_Name = "Packing", AFinal_Amount = 20, ALedgerId = 9 } });
 
-            Assert.Equal(41, SalesAccountDrec.AInvoice_ID);
-            Assert.Equal("Freight", SalesAccountDrec.AAddition_Name);
-            Assert.Equal(118.5, SalesAccountDrec.AFinal_Amount);
-            Assert.Contains("SalesAccountDrec", kept);
-            Assert.DoesNotContain("Freight", kept);
-            Assert.IsType<SalesAccountDrec>(SessionCopy.Of(new SalesAccountDrec()));
+            Assert.Equal((41, "Freight", 118.5, 7), (rows[0].AInvoice_ID, rows[0].AAddition_Name, rows[0].AFinal_Amount, rows[0].ALedgerId));
+            Assert.Equal((42, "Packing", 20.0, 9), (rows[1].AInvoice_ID, rows[1].AAddition_Name, rows[1].AFinal_Amount, rows[1].ALedgerId));
+            Assert.Equal((41, "Freight"), (freight.AInvoice_ID, freight.AAddition_Name));
         }
     }
 }
