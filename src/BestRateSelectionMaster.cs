@@ -12,18 +12,18 @@ namespace CRM.Entity
     {
         #region VARIABLE DECLARATION
 
-        private Int32 intRateId_1;
-        private Int32 intQuotationId_2;
-        private Int32 intCompany_Accounting_Year_Id_3;
-        private Int32 intCompany_Id_4;
-        private Int32 intLocation_Id_5;
-        private Int32 intProject_Id_6;
-        private Int32 intAdd_UserId_7;
+        private Int32 _intRateId;
+        private Int32 _intQuotationId;
+        private Int32 _intCompany_Accounting_Year_Id;
+        private Int32 _intCompany_Id;
+        private Int32 _intLocation_Id;
+        private Int32 _intProject_Id;
+        private Int32 _intAdd_UserId;
         /// <summary>
         /// This flag is an Int32, not a bool, so any integer is accepted. Readers must agree on
         /// which value means deleted.
         /// </summary>
-        private Int32 BitDeleted_8;
+        private Int32 _BitDeleted;
         //Head Table Best Rate Selection Master
 
         #endregion
@@ -32,8 +32,8 @@ namespace CRM.Entity
 
         public Int32 intRateId
         {
-            set { intRateId_1 = value; }
-            get { return (intRateId_1); }
+            set { _intRateId = value; }
+            get { return _intRateId; }
         }
 
 
@@ -42,8 +42,8 @@ namespace CRM.Entity
         /// </summary>
         public Int32 intQuotationId
         {
-            set { intQuotationId_2 = value; }
-            get { return (intQuotationId_2); }
+            set { _intQuotationId = value; }
+            get { return _intQuotationId; }
         }
 
         /// <summary>
@@ -52,33 +52,33 @@ namespace CRM.Entity
         /// </summary>
         public Int32 intCompany_Accounting_Year_Id
         {
-            set { intCompany_Accounting_Year_Id_3 = value; }
-            get { return (intCompany_Accounting_Year_Id_3); }
+            set { _intCompany_Accounting_Year_Id = value; }
+            get { return _intCompany_Accounting_Year_Id; }
         }
 
         public Int32 intCompany_Id
         {
-            set { intCompany_Id_4 = value; }
-            get { return (intCompany_Id_4); }
+            set { _intCompany_Id = value; }
+            get { return _intCompany_Id; }
         }
 
 
         public Int32 intLocation_Id
         {
-            set { intLocation_Id_5 = value; }
-            get { return (intLocation_Id_5); }
+            set { _intLocation_Id = value; }
+            get { return _intLocation_Id; }
         }
 
         public Int32 intProject_Id
         {
-            set { intProject_Id_6 = value; }
-            get { return (intProject_Id_6); }
+            set { _intProject_Id = value; }
+            get { return _intProject_Id; }
         }
 
         public Int32 intAdd_UserId
         {
-            set { intAdd_UserId_7 = value; }
-            get { return (intAdd_UserId_7); }
+            set { _intAdd_UserId = value; }
+            get { return _intAdd_UserId; }
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace CRM.Entity
         /// </summary>
         public Int32 BitDeleted
         {
-            set { BitDeleted_8 = value; }
-            get { return (BitDeleted_8); }
+            set { _BitDeleted = value; }
+            get { return _BitDeleted; }
         }
         //Head Table Best Rate Selection Master
 

@@ -14,19 +14,19 @@ namespace CRM.Entity
         /// <summary>
         /// Key of this allotment row. It defaults to 0 until assigned.
         /// </summary>
-        private Int32 intPaId_1;
-        private Int32 intRateId_2;
-        private Int32 intVendorId_3;
-        private String vcrVendorName_4;
-        private String vcrVendorCode_5;
-        private Int32 intItemId_6;
-        private Int32 intSizeId_7;
-        private Int32 intRateFittingProductId_8;
-        private String vcrSizeName_9;
-        private String vcrItemName_10;
-        private Double numQuantityAlloted_11;
-        private Int32 intBrandID_12;
-        private String vcrBrandName_13;
+        private Int32 _intPaId;
+        private Int32 _intRateId;
+        private Int32 _intVendorId;
+        private String _vcrVendorName;
+        private String _vcrVendorCode;
+        private Int32 _intItemId;
+        private Int32 _intSizeId;
+        private Int32 _intRateFittingProductId;
+        private String _vcrSizeName;
+        private String _vcrItemName;
+        private Double _numQuantityAlloted;
+        private Int32 _intBrandID;
+        private String _vcrBrandName;
 
         #endregion
 
@@ -34,8 +34,8 @@ namespace CRM.Entity
 
         public Int32 intPaId
         {
-            set { intPaId_1 = value; }
-            get { return (intPaId_1); }
+            set { _intPaId = value; }
+            get { return _intPaId; }
         }
 
         /// <summary>
@@ -44,14 +44,14 @@ namespace CRM.Entity
         /// </summary>
         public Int32 intRateId
         {
-            set { intRateId_2 = value; }
-            get { return (intRateId_2); }
+            set { _intRateId = value; }
+            get { return _intRateId; }
         }
 
         public Int32 intVendorId
         {
-            set { intVendorId_3 = value; }
-            get { return (intVendorId_3); }
+            set { _intVendorId = value; }
+            get { return _intVendorId; }
         }
 
         /// <summary>
@@ -60,26 +60,26 @@ namespace CRM.Entity
         /// </summary>
         public String vcrVendorName
         {
-            set { vcrVendorName_4 = value; }
-            get { return (vcrVendorName_4); }
+            set { _vcrVendorName = value; }
+            get { return _vcrVendorName; }
         }
 
         public String vcrVendorCode
         {
-            set { vcrVendorCode_5 = value; }
-            get { return (vcrVendorCode_5); }
+            set { _vcrVendorCode = value; }
+            get { return _vcrVendorCode; }
         }
 
         public Int32 intItemId
         {
-            set { intItemId_6 = value; }
-            get { return (intItemId_6); }
+            set { _intItemId = value; }
+            get { return _intItemId; }
         }
 
         public Int32 intSizeId
         {
-            set { intSizeId_7 = value; }
-            get { return (intSizeId_7); }
+            set { _intSizeId = value; }
+            get { return _intSizeId; }
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace CRM.Entity
         /// </summary>
         public Int32 intRateFittingProductId
         {
-            set { intRateFittingProductId_8 = value; }
-            get { return (intRateFittingProductId_8); }
+            set { _intRateFittingProductId = value; }
+            get { return _intRateFittingProductId; }
         }
 
         /// <summary>
@@ -97,14 +97,14 @@ namespace CRM.Entity
         /// </summary>
         public String vcrSizeName
         {
-            get { return vcrSizeName_9; }
-            set { vcrSizeName_9 = value; }
+            get { return _vcrSizeName; }
+            set { _vcrSizeName = value; }
         }
 
         public String vcrItemName
         {
-            get { return vcrItemName_10; }
-            set { vcrItemName_10 = value; }
+            get { return _vcrItemName; }
+            set { _vcrItemName = value; }
         }
 
         /// <summary>
@@ -113,20 +113,20 @@ namespace CRM.Entity
         /// </summary>
         public Double numQuantityAlloted
         {
-            get { return numQuantityAlloted_11; }
-            set { numQuantityAlloted_11 = value; }
+            get { return _numQuantityAlloted; }
+            set { _numQuantityAlloted = value; }
         }
 
         public Int32 intBrandID
         {
-            set { intBrandID_12 = value; }
-            get { return (intBrandID_12); }
+            set { _intBrandID = value; }
+            get { return _intBrandID; }
         }
 
         public String vcrBrandName
         {
-            set { vcrBrandName_13 = value; }
-            get { return (vcrBrandName_13); }
+            set { _vcrBrandName = value; }
+            get { return _vcrBrandName; }
         }
 
         #endregion

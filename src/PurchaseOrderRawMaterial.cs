@@ -7,8 +7,7 @@ using System;
 namespace CRM.Entity
 {
     /// <summary>
-    /// One raw material line of a purchase order. The numbered suffixes on the backing fields give
-    /// each field's place in the list, not the order of the properties.
+    /// One raw material line of a purchase order.
     /// </summary>
     public class PurchaseOrderRawMaterial
     {
@@ -17,9 +16,9 @@ namespace CRM.Entity
         /// <summary>
         /// Several fields of one type are declared together. All default to 0 or null.
         /// </summary>
-        Int32 intPORawMaterialID_1, intPurchse_Order_Id_2, intItem_Master_Id_3, intSizeID_4, intCostCenterId_5, bitDeleted_6;
-        String vcrDescription_7, vcrSizeName_8, vcrCostCenterName_9;
-        Double numRate_10, numQuantity_11, numAmount_12;
+        Int32 _intPORawMaterialID, _intPurchse_Order_Id, _intItem_Master_Id, _intSizeID, _intCostCenterId, _bitDeleted;
+        String _vcrDescription, _vcrSizeName, _vcrCostCenterName;
+        Double _numRate, _numQuantity, _numAmount;
 
         #endregion
 
@@ -27,8 +26,8 @@ namespace CRM.Entity
 
         public Int32 intPORawMaterialID
         {
-            get { return intPORawMaterialID_1; }
-            set { intPORawMaterialID_1 = value; }
+            get { return _intPORawMaterialID; }
+            set { _intPORawMaterialID = value; }
         }
 
         /// <summary>
@@ -36,44 +35,44 @@ namespace CRM.Entity
         /// </summary>
         public Int32 intPurchse_Order_Id
         {
-            get { return intPurchse_Order_Id_2; }
-            set { intPurchse_Order_Id_2 = value; }
+            get { return _intPurchse_Order_Id; }
+            set { _intPurchse_Order_Id = value; }
         }
 
         public Int32 intItem_Master_Id
         {
-            get { return intItem_Master_Id_3; }
-            set { intItem_Master_Id_3 = value; }
+            get { return _intItem_Master_Id; }
+            set { _intItem_Master_Id = value; }
         }
 
         public String vcrDescription
         {
-            get { return vcrDescription_7; }
-            set { vcrDescription_7 = value; }
+            get { return _vcrDescription; }
+            set { _vcrDescription = value; }
         }
 
         public Int32 intSizeID
         {
-            get { return intSizeID_4; }
-            set { intSizeID_4 = value; }
+            get { return _intSizeID; }
+            set { _intSizeID = value; }
         }
 
         public String vcrSizeName
         {
-            get { return vcrSizeName_8; }
-            set { vcrSizeName_8 = value; }
+            get { return _vcrSizeName; }
+            set { _vcrSizeName = value; }
         }
 
         public Double numRate
         {
-            get { return numRate_10; }
-            set { numRate_10 = value; }
+            get { return _numRate; }
+            set { _numRate = value; }
         }
 
         public Double numQuantity
         {
-            get { return numQuantity_11; }
-            set { numQuantity_11 = value; }
+            get { return _numQuantity; }
+            set { _numQuantity = value; }
         }
 
         /// <summary>
@@ -82,20 +81,20 @@ namespace CRM.Entity
         /// </summary>
         public Double numAmount
         {
-            get { return numAmount_12; }
-            set { numAmount_12 = value; }
+            get { return _numAmount; }
+            set { _numAmount = value; }
         }
 
         public Int32 intCostCenterId
         {
-            get { return intCostCenterId_5; }
-            set { intCostCenterId_5 = value; }
+            get { return _intCostCenterId; }
+            set { _intCostCenterId = value; }
         }
 
         public String vcrCostCenterName
         {
-            get { return vcrCostCenterName_9; }
-            set { vcrCostCenterName_9 = value; }
+            get { return _vcrCostCenterName; }
+            set { _vcrCostCenterName = value; }
         }
 
         /// <summary>
@@ -103,8 +102,8 @@ namespace CRM.Entity
         /// </summary>
         public Int32 bitDeleted
         {
-            get { return bitDeleted_6; }
-            set { bitDeleted_6 = value; }
+            get { return _bitDeleted; }
+            set { _bitDeleted = value; }
         }
 
         #endregion

@@ -14,19 +14,19 @@ namespace CRM.Entity
         /// <summary>
         /// Fields start at 0 or null, because there is no constructor.
         /// </summary>
-        private Int32 intDrecId_1;
-        private Int32 intId_2;
-        private Int32 intPurchaseOrderId_3;
-        private Int32 intItem_Id_4;
-        private String vcrDescription_5;
-        private Int32 intSize_Id_6;
-        private String vcrSizeName_7;
-        private Int32 intCostCenterId_8;
-        private String vcrCostCenterId_9;
-        private Double numQuantity_10;
-        private Double numRate_11;
-        private Double numfinalAmount_12;
-        private Int32 bitdeleted_13;
+        private Int32 _intDrecId;
+        private Int32 _intId;
+        private Int32 _intPurchaseOrderId;
+        private Int32 _intItem_Id;
+        private String _vcrDescription;
+        private Int32 _intSize_Id;
+        private String _vcrSizeName;
+        private Int32 _intCostCenterId;
+        private String _vcrCostCenterId;
+        private Double _numQuantity;
+        private Double _numRate;
+        private Double _numfinalAmount;
+        private Int32 _bitdeleted;
 
         #endregion
 
@@ -34,8 +34,8 @@ namespace CRM.Entity
 
         public Int32 intDrecId
         {
-            set { intDrecId_1 = value; }
-            get { return (intDrecId_1); }
+            set { _intDrecId = value; }
+            get { return _intDrecId; }
         }
 
         /// <summary>
@@ -43,44 +43,44 @@ namespace CRM.Entity
         /// </summary>
         public Int32 intId
         {
-            set { intId_2 = value; }
-            get { return (intId_2); }
+            set { _intId = value; }
+            get { return _intId; }
         }
 
         public Int32 intPurchaseOrderId
         {
-            set { intPurchaseOrderId_3 = value; }
-            get { return (intPurchaseOrderId_3); }
+            set { _intPurchaseOrderId = value; }
+            get { return _intPurchaseOrderId; }
         }
 
         public Int32 intItem_Id
         {
-            set { intItem_Id_4 = value; }
-            get { return (intItem_Id_4); }
+            set { _intItem_Id = value; }
+            get { return _intItem_Id; }
         }
 
         public String vcrDescription
         {
-            set { vcrDescription_5 = value; }
-            get { return (vcrDescription_5); }
+            set { _vcrDescription = value; }
+            get { return _vcrDescription; }
         }
 
         public Int32 intSize_Id
         {
-            set { intSize_Id_6 = value; }
-            get { return (intSize_Id_6); }
+            set { _intSize_Id = value; }
+            get { return _intSize_Id; }
         }
 
         public String vcrSizeName
         {
-            set { vcrSizeName_7 = value; }
-            get { return (vcrSizeName_7); }
+            set { _vcrSizeName = value; }
+            get { return _vcrSizeName; }
         }
 
         public Int32 intCostCenterId
         {
-            set { intCostCenterId_8 = value; }
-            get { return (intCostCenterId_8); }
+            set { _intCostCenterId = value; }
+            get { return _intCostCenterId; }
         }
 
         /// <summary>
@@ -88,20 +88,20 @@ namespace CRM.Entity
         /// </summary>
         public String vcrCostCenterId
         {
-            set { vcrCostCenterId_9 = value; }
-            get { return (vcrCostCenterId_9); }
+            set { _vcrCostCenterId = value; }
+            get { return _vcrCostCenterId; }
         }
 
         public Double numQuantity
         {
-            set { numQuantity_10 = value; }
-            get { return (numQuantity_10); }
+            set { _numQuantity = value; }
+            get { return _numQuantity; }
         }
 
         public Double numRate
         {
-            set { numRate_11 = value; }
-            get { return (numRate_11); }
+            set { _numRate = value; }
+            get { return _numRate; }
         }
 
         /// <summary>
@@ -110,8 +110,8 @@ namespace CRM.Entity
         /// </summary>
         public Double numfinalAmount
         {
-            set { numfinalAmount_12 = value; }
-            get { return (numfinalAmount_12); }
+            set { _numfinalAmount = value; }
+            get { return _numfinalAmount; }
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace CRM.Entity
         /// </summary>
         public Int32 bitdeleted
         {
-            set { bitdeleted_13 = value; }
-            get { return (bitdeleted_13); }
+            set { _bitdeleted = value; }
+            get { return _bitdeleted; }
         }
 
         #endregion

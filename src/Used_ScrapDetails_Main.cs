@@ -12,74 +12,74 @@ namespace CRM.Entity
     {
         #region PROPERTIES
 
-        private Int32 intId_1;
-        private Int32 intPurchaseOrderId_2;
+        private Int32 _intId;
+        private Int32 _intPurchaseOrderId;
         /// <summary>
         /// The spelling is Invoic. Mapping by name must match it exactly.
         /// </summary>
-        private Int32 intPurchaseInvoic_Id_3;
-        private Int32 intPIDescriptionID_4;
+        private Int32 _intPurchaseInvoic_Id;
+        private Int32 _intPIDescriptionID;
         /// <summary>
         /// The purchase order the scrap came from, kept separate from intPurchaseOrderId, the order
         /// it is used against.
         /// </summary>
-        private Int32 ScrapFromPO_Id_5;
-        private Int32 intItem_Id_6;
-        private Int32 intSize_Id_7;
+        private Int32 _ScrapFromPO_Id;
+        private Int32 _intItem_Id;
+        private Int32 _intSize_Id;
         /// <summary>
         /// Deletion flag held as an Int32, spelled Deteted, so any integer is stored.
         /// </summary>
-        private Int32 bitDeteted_8;
+        private Int32 _bitDeteted;
         #endregion
 
 
         #region METHODS PROPERTIES
         public Int32 intId
         {
-            set { intId_1 = value; }
-            get { return (intId_1); }
+            set { _intId = value; }
+            get { return _intId; }
         }
 
         public Int32 intPurchaseOrderId
         {
-            set { intPurchaseOrderId_2 = value; }
-            get { return (intPurchaseOrderId_2); }
+            set { _intPurchaseOrderId = value; }
+            get { return _intPurchaseOrderId; }
         }
 
         public Int32 intPurchaseInvoic_Id
         {
-            set { intPurchaseInvoic_Id_3 = value; }
-            get { return (intPurchaseInvoic_Id_3); }
+            set { _intPurchaseInvoic_Id = value; }
+            get { return _intPurchaseInvoic_Id; }
         }
 
         public Int32 intPIDescriptionID
         {
-            set { intPIDescriptionID_4 = value; }
-            get { return (intPIDescriptionID_4); }
+            set { _intPIDescriptionID = value; }
+            get { return _intPIDescriptionID; }
         }
 
         public Int32 ScrapFromPO_Id
         {
-            set { ScrapFromPO_Id_5 = value; }
-            get { return (ScrapFromPO_Id_5); }
+            set { _ScrapFromPO_Id = value; }
+            get { return _ScrapFromPO_Id; }
         }
 
         public Int32 intItem_Id
         {
-            set { intItem_Id_6 = value; }
-            get { return (intItem_Id_6); }
+            set { _intItem_Id = value; }
+            get { return _intItem_Id; }
         }
 
         public Int32 intSize_Id
         {
-            set { intSize_Id_7 = value; }
-            get { return (intSize_Id_7); }
+            set { _intSize_Id = value; }
+            get { return _intSize_Id; }
         }
 
         public Int32 bitDeteted
         {
-            set { bitDeteted_8 = value; }
-            get { return (bitDeteted_8); }
+            set { _bitDeteted = value; }
+            get { return _bitDeteted; }
         }
 
         #endregion
