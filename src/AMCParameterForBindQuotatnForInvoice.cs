@@ -8,11 +8,13 @@ namespace CRM.Entity
     [Serializable()]
    public class AMCParameterForBindQuotatnForInvoice
     {
-        #region Set 1
+        #region Fields
 
         private int _QuotationID;
 
-        #region Property 1
+        #endregion
+
+        #region Properties
 
         public int QuotationID
         {
@@ -20,7 +22,5 @@ namespace CRM.Entity
             set { _QuotationID = value; }
         }
         #endregion
-
-        #endregion Set 1
     }
 }

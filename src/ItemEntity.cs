@@ -3,7 +3,7 @@ using System;
 
 namespace CRM.Entity
 {
-    #region Item_Master II
+    #region Item_Master
     /// <summary>
     /// Serializable lets instances go through BinaryFormatter-style serialization, such as session
     /// or view state. Every field type here (int, double, string, DateTime) is serializable, so

@@ -9,7 +9,7 @@ namespace CRM.Entity
     [Serializable]
     public class RateProduct
     {
-        #region Set 1
+        #region Fields
 
         /// <summary>
         /// Kept as a string, apparently to let the caller tell which row to drop from a list.
@@ -77,9 +77,7 @@ namespace CRM.Entity
         
         #endregion
 
-        #region Set 2
-
-        #region Property 1
+        #region Properties
 
         public string removeIndex
         {
@@ -283,8 +281,6 @@ namespace CRM.Entity
             get { return _DeliveryDays; }
             set { _DeliveryDays = value; }
         }
-        #endregion
-
 
         #endregion
 

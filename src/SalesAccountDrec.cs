@@ -5,7 +5,7 @@ namespace CRM.Entity
     [Serializable()]
     public class SalesAccountDrec
     {
-        #region Set 1
+        #region Fields
 
         private int _AInvoice_Entry_Total_ID;
         private string _AAddition_Name;
@@ -22,9 +22,7 @@ namespace CRM.Entity
 
         #endregion
 
-        #region Set 2
-
-        #region Property 1
+        #region Properties
 
         public int AInvoice_Entry_Total_ID
         {
@@ -81,8 +79,6 @@ namespace CRM.Entity
             set { this._AInvoice_ID = value; }
         }
 
-
-        #endregion
 
         #endregion
 

@@ -9,7 +9,7 @@ namespace CRM.Entity
     [Serializable()]
     public class SalesOrderAddDrec
     {
-        #region Set 1
+        #region Fields
 
         private int _intSales_Order_Description_Total_ID;
         private int _intTaxId;
@@ -46,9 +46,7 @@ namespace CRM.Entity
         private int _intCurrency_Id;
         #endregion
 
-        #region Set 2
-
-        #region Property 1
+        #region Properties
 
         public int intSales_Order_Description_Total_ID
         {
@@ -141,8 +139,6 @@ namespace CRM.Entity
             get { return _intCurrency_Id; }
             set { _intCurrency_Id = value; }
         }
-
-         #endregion
 
         #endregion
 

@@ -10,7 +10,7 @@ namespace CRM.Entity
     [Serializable()]
     public class SalesProduct
     {
-        #region Set 1
+        #region Fields
 
         private int _PInvoice_Description_ID;
 
@@ -52,9 +52,7 @@ namespace CRM.Entity
 
         #endregion
 
-        #region Set 2
-
-        #region Property 1
+        #region Properties
 
 
         public int PInvoice_Description_ID
@@ -243,8 +241,6 @@ namespace CRM.Entity
             get { return _PInvoice_ID; }
             set { _PInvoice_ID = value; }
         }
-
-        #endregion
 
         #endregion
     }

@@ -6,7 +6,7 @@ namespace CRM.Entity
     /// </summary>
     public class Weekend_Entry
     {
-        #region set1
+        #region Fields
 
         private int _intWeekend_DayId;
         private int _intWeekend_MasterId;
@@ -23,9 +23,7 @@ namespace CRM.Entity
         private int _Weeek5;
         #endregion
 
-        #region set2
-
-        #region property1
+        #region Properties
 
         public int intWeekend_DayId
         {
@@ -80,8 +78,6 @@ namespace CRM.Entity
             get { return _Weeek5; }
             set { _Weeek5 = value; }
         }
-        #endregion
-
         #endregion
     }
 }

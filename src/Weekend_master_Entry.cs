@@ -9,7 +9,7 @@ namespace CRM.Entity
     public class Weekend_master_Entry
     {
 
-        #region set1
+        #region Fields
 
         private int _intWeekend_MasterId;
         private string _vcrWeekendName;
@@ -32,9 +32,7 @@ namespace CRM.Entity
 
         #endregion
 
-        #region set2
-
-        #region property1
+        #region Properties
 
         public int intWeekend_MasterId
         {
@@ -89,8 +87,6 @@ namespace CRM.Entity
             get { return _bitdeleted; }
             set { _bitdeleted = value; }
         }
-
-        #endregion
 
         #endregion
     }
