@@ -98,17 +98,9 @@ namespace CRM.Entity.CMS.Entity
         }
 
         /// <summary>
-        /// Reads and writes pass through the private creatorDate_ property to creatorDateValue, and
-        /// that field is the one that gets serialized. Like editorDate, the value is free text
-        /// rather than a DateTime.
+        /// Like editorDate, the value is free text rather than a DateTime.
         /// </summary>
         public string creatorDate
-        {
-            get => this.creatorDate_;
-            set => this.creatorDate_ = value;
-        }
-
-        string creatorDate_
         {
             get => creatorDateValue;
             set => creatorDateValue = value;
